@@ -1,6 +1,9 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using vSCP.Properties;
 
 namespace vSCP
 {
@@ -10,13 +13,52 @@ namespace vSCP
 
         readonly RichTextBox editor = new RichTextBox { Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 10), AcceptsTab = true };
         bool highlighting;
+        string fileName;
 
         public vSCPSyntaxEditor()
         {
-            Text = "vSCP Syntax Editor";
+            Remember(null);
             ClientSize = new Size(640, 480);
             editor.TextChanged += (sender, e) => Highlight();
+            MainMenuStrip = new MenuStrip();
+            MainMenuStrip.Items.Add(new ToolStripMenuItem("&File", null,
+                new ToolStripMenuItem("&New", Resources.blue_document_code, (sender, e) => { editor.Clear(); editor.ClearUndo(); Remember(null); }) { ShortcutKeys = Keys.Control | Keys.N },
+                new ToolStripMenuItem("&Open...", Resources.blue_folder_open_document, (sender, e) => Ask(new OpenFileDialog(), OpenFile)) { ShortcutKeys = Keys.Control | Keys.O },
+                new ToolStripMenuItem("&Save", Resources.disk, (sender, e) => { if (fileName != null) SaveFile(fileName); else Ask(new SaveFileDialog(), SaveFile); }) { ShortcutKeys = Keys.Control | Keys.S }));
+            MainMenuStrip.Items.Add(new ToolStripMenuItem("&Edit", null,
+                new ToolStripMenuItem("&Undo", Resources.undo_16x16, (sender, e) => editor.Undo()) { ShortcutKeys = Keys.Control | Keys.Z },
+                new ToolStripMenuItem("&Redo", Resources.redo_16x16, (sender, e) => editor.Redo()) { ShortcutKeys = Keys.Control | Keys.Y },
+                new ToolStripMenuItem("Cu&t", Resources.scissors_blue, (sender, e) => editor.Cut()) { ShortcutKeys = Keys.Control | Keys.X },
+                new ToolStripMenuItem("&Copy", Resources.blue_document_copy, (sender, e) => editor.Copy()) { ShortcutKeys = Keys.Control | Keys.C },
+                new ToolStripMenuItem("&Paste", Resources.clipboard_paste_document_text, (sender, e) => editor.Paste()) { ShortcutKeys = Keys.Control | Keys.V }));
             Controls.Add(editor);
+            Controls.Add(MainMenuStrip);
+        }
+
+        public void OpenFile(string path)
+        {
+            editor.Text = File.ReadAllText(path);
+            editor.ClearUndo();
+            Remember(path);
+        }
+
+        public void SaveFile(string path)
+        {
+            File.WriteAllText(path, editor.Text);
+            Remember(path);
+        }
+
+        void Remember(string path)
+        {
+            fileName = path;
+            Text = (path == null ? "" : Path.GetFileName(path) + " - ") + "vSCP Syntax Editor";
+        }
+
+        void Ask(FileDialog dialog, Action<string> action)
+        {
+            using (dialog)
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    action(dialog.FileName);
         }
 
         void Highlight()
