@@ -56,7 +56,7 @@ namespace vSCP.Tests
                 Assert.Equal(Color.Brown, ColorOf(editor, "\"open 3"));
             }
         }
-    
+
         [Fact]
         public void OpensSavesAndStartsNewScripts()
         {
