@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using vSCP.Properties;
@@ -66,6 +68,7 @@ namespace vSCP
             if (highlighting)
                 return;
             highlighting = true;
+            UndoProcessing(-9999995);
             int start = editor.SelectionStart, length = editor.SelectionLength;
             editor.SelectAll();
             editor.SelectionColor = Color.Black;
@@ -75,7 +78,23 @@ namespace vSCP
                 editor.SelectionColor = token.Value.StartsWith("//") ? Color.Green : token.Value[0] == '"' ? Color.Brown : Color.Blue;
             }
             editor.Select(start, length);
+            UndoProcessing(-9999994);
             highlighting = false;
+        }
+
+        [DllImport("user32.dll")]
+        static extern IntPtr SendMessage(IntPtr window, int message, IntPtr wParam, out IntPtr lParam);
+
+        // Keeps colouring out of the undo history: Windows' rich edit control records each colour change unless
+        // undo is suspended (TOM's tomSuspend, -9999995) and resumed (tomResume, -9999994); Mono's records none.
+        void UndoProcessing(int command)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                return;
+            SendMessage(editor.Handle, 0x43C, IntPtr.Zero, out IntPtr richEditOle); // EM_GETOLEINTERFACE
+            object document = Marshal.GetObjectForIUnknown(richEditOle);
+            Marshal.Release(richEditOle);
+            document.GetType().InvokeMember("Undo", BindingFlags.InvokeMethod, null, document, new object[] { command });
         }
     }
 }
